@@ -108,13 +108,19 @@ namespace Meldedex.MediaCenter.Tools
 		{
 			if (this.rbParts.Checked)
 			{
-				this.Parts = int.Parse(this.txtNumParts.Text);
+				if (!int.TryParse(this.txtNumParts.Text, out this.Parts))
+				{
+					base.DialogResult = DialogResult.None;
+				}
 				// -1 marks the unused value, so the caller knows which mode was chosen.
 				this.Time = -1;
 			}
 			else
 			{
-				this.Time = double.Parse(this.txtSizeSplit.Text);
+				if (!double.TryParse(this.txtSizeSplit.Text, out this.Time))
+				{
+					base.DialogResult = DialogResult.None;
+				}
 				this.Parts = -1;
 			}
 		}

@@ -6,7 +6,7 @@ namespace Meldedex.MediaCenter.Tools
 	public class AutoSplitDialogTests
 	{
 		/// <summary>
-		/// Shows the dialog, sets each named box to the text after it, then clicks the named button.
+		/// Shows the dialog, sets each named box to the text after it, then clicks the named button, and Cancel where that leaves the dialog open.
 		/// </summary>
 		private static AutoSplitDialog Show(string button, params string[] boxesAndTexts)
 		{
@@ -18,6 +18,10 @@ namespace Meldedex.MediaCenter.Tools
 					dialog.Controls[boxesAndTexts[i]].Text = boxesAndTexts[i + 1];
 				}
 				((Button)dialog.Controls[button]).PerformClick();
+				if (dialog.DialogResult == DialogResult.None)
+				{
+					((Button)dialog.Controls["btnCancel"]).PerformClick();
+				}
 			};
 			dialog.ShowDialog();
 			return dialog;
@@ -30,6 +34,7 @@ namespace Meldedex.MediaCenter.Tools
 			Assert.Equal(DialogResult.OK, dialog.DialogResult);
 			Assert.Equal(90, dialog.Time);
 			Assert.Equal(-1, dialog.Parts);
+			Assert.Equal(DialogResult.Cancel, Show("btnSplit", "txtSizeSplit", "").DialogResult);
 		}
 
 		[Fact]
@@ -39,6 +44,7 @@ namespace Meldedex.MediaCenter.Tools
 			Assert.Equal(DialogResult.OK, dialog.DialogResult);
 			Assert.Equal(4, dialog.Parts);
 			Assert.Equal(-1, dialog.Time);
+			Assert.Equal(DialogResult.Cancel, Show("btnSplit", "txtNumParts", "1.5").DialogResult);
 		}
 
 		[Fact]
